@@ -34,7 +34,7 @@ namespace JalvoTra.Tests
 		[Fact]
 		public void ImplicitCodesFollowDeclarationOrderFromZero()
 		{
-			Assert.Equal(0, (int)PolicyActionType.Hold);
+			Assert.Equal(3, (int)PolicyActionType.SoftHold);
 			Assert.Equal(14, (int)PolicyEventType.EnterRMA);
 			Assert.Equal(16, (int)UserDefAppliesToEnum.Contacts);
 			Assert.Equal(18, (int)StatusEnum.ReadyForPickup);
