@@ -10,11 +10,11 @@ using Xunit;
 namespace JalvoTra.Tests {
     public class ModelsTests {
         private static readonly Guid Upload = new Guid("0f8fad5b-d9cb-469f-a165-70867728950e");
+        private const string FullStartLine = "Upload GUID: 0f8fad5b-d9cb-469f-a165-70867728950e | Version: 4.2 | Recipient Email Address: a@b.c | Support Ticket Number: T-9 | Total File Size: 3 MB | ";
 
         [Fact]
         public void StartRequestLineNamesEveryFieldAndReadsNullAsEmpty() {
-            var start = new StartRequest { UploadGuid = Upload, Version = "4.2", EmailAddress = "a@b.c", SupportTicketNumber = "T-9", TotalFileSize = "3 MB", TimeRemainingInMinutes = 5 };
-            Assert.Equal("Upload GUID: 0f8fad5b-d9cb-469f-a165-70867728950e | Version: 4.2 | Recipient Email Address: a@b.c | Support Ticket Number: T-9 | Total File Size: 3 MB | ", start.ToString());
+            Assert.Equal(FullStartLine, FullStart().ToString());
             Assert.Equal("Upload GUID: 00000000-0000-0000-0000-000000000000 | Version:  | Recipient Email Address:  | Support Ticket Number:  | Total File Size:  | ", new UploadRequest().ToString());
         }
 
@@ -44,9 +44,9 @@ namespace JalvoTra.Tests {
             var selected = RoundTrip(new SelectedFileInfo { FileName = "a.txt", FilePath = "/in/a.txt", BlobPath = "up/a.txt", FileSize = 5_000_000_000 });
             Assert.Equal(("a.txt", "/in/a.txt", "up/a.txt", 5_000_000_000L), (selected.FileName, selected.FilePath, selected.BlobPath, selected.FileSize));
 
-            var start = RoundTrip(new StartRequest { UploadGuid = Upload, Version = "4.2", EmailAddress = "a@b.c", SupportTicketNumber = "T-9", TotalFileSize = "3 MB", TimeRemainingInMinutes = 2.5 });
+            var start = RoundTrip(FullStart());
             Assert.Equal(2.5, start.TimeRemainingInMinutes);
-            Assert.Equal("Upload GUID: 0f8fad5b-d9cb-469f-a165-70867728950e | Version: 4.2 | Recipient Email Address: a@b.c | Support Ticket Number: T-9 | Total File Size: 3 MB | ", start.ToString());
+            Assert.Equal(FullStartLine, start.ToString());
 
             var finish = RoundTrip(new FinishRequest { UploadGuid = Upload, TimeElapsedInMinutes = 1.5, FileInfo = new List<FinishRequestFileInfo> { new FinishRequestFileInfo { FileName = "a.txt", BlobPath = "up/a.txt", FileSizeText = "1 KB" } } });
             Assert.Equal(1.5, finish.TimeElapsedInMinutes);
@@ -55,6 +55,8 @@ namespace JalvoTra.Tests {
             var email = RoundTrip(new Email { RecipientEmailAddress = "a@b.c", Subject = "Done", PlainTextContent = "text", HtmlContent = "<p>text</p>" });
             Assert.Equal(("a@b.c", "Done", "text", "<p>text</p>"), (email.RecipientEmailAddress, email.Subject, email.PlainTextContent, email.HtmlContent));
         }
+
+        private static StartRequest FullStart() => new StartRequest { UploadGuid = Upload, Version = "4.2", EmailAddress = "a@b.c", SupportTicketNumber = "T-9", TotalFileSize = "3 MB", TimeRemainingInMinutes = 2.5 };
 
         private static T RoundTrip<T>(T message) => JsonSerializer.Deserialize<T>(JsonSerializer.Serialize(message))!;
     }
