@@ -12,11 +12,11 @@ namespace JalvoTra.AzureUploader.Models {
 
         /// <summary>
         /// Names are joined with ", " and no separator follows the last, so files a.txt and b.txt
-        /// give "File(s): a.txt, b.txt"; an empty list leaves just "File(s): ".
+        /// give "File(s): a.txt, b.txt"; an empty or unset list leaves just "File(s): ".
         /// </summary>
         public override string ToString() {
             StringBuilder returnString = new StringBuilder(base.ToString() + "File(s): ");
-            for (int i = 0; i < FileInfo.Count; i++) {
+            for (int i = 0; FileInfo != null && i < FileInfo.Count; i++) {
                 if (i != (FileInfo.Count - 1)) {
                     returnString.Append(FileInfo[i].FileName + ", ");
                 }

@@ -20,8 +20,10 @@ namespace JalvoTra.Tests {
 
         [Fact]
         public void FinishSummaryJoinsFileNamesWithNoTrailingSeparator() {
-            var finish = new FinishRequest { UploadGuid = Upload, FileInfo = new List<FinishRequestFileInfo>() };
+            var finish = new FinishRequest { UploadGuid = Upload };
             string line = new UploadRequest { UploadGuid = Upload }.ToString();
+            Assert.Equal(line + "File(s): ", finish.ToString());
+            finish.FileInfo = new List<FinishRequestFileInfo>();
             Assert.Equal(line + "File(s): ", finish.ToString());
             finish.FileInfo.Add(new FinishRequestFileInfo { FileName = "a.txt" });
             Assert.Equal(line + "File(s): a.txt", finish.ToString());
