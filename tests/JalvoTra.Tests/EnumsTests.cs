@@ -21,13 +21,13 @@ namespace JalvoTra.Tests
 
 			Assert.Equal(TrackingModeTypes.RejectOnly, (TrackingModeTypes)5);
 			Assert.False(Enum.IsDefined(typeof(TrackingModeTypes), 3));
-			Assert.Equal(ApplicationNameEnum.FeneVisionMOBILE, (ApplicationNameEnum)(byte)14);
+			Assert.Equal(ApplicationNameEnum.FeneVisionMOBILE, (ApplicationNameEnum)14);
 			Assert.False(Enum.IsDefined(typeof(ApplicationNameEnum), (byte)8));
 
 			Assert.Equal(7, (int)BinaryTypeEnum.DisplayObject);
 			Assert.Equal(BinaryTypeEnum.ShowerDesignerBlob, BinaryTypeEnum.DisplayObject);
-			Assert.Equal(OrderStatuses.Uploaded, (OrderStatuses)(byte)100);
-			Assert.Equal(SurchargePerEnum.ContractPricing, (SurchargePerEnum)(short)999);
+			Assert.Equal(OrderStatuses.Uploaded, (OrderStatuses)100);
+			Assert.Equal(SurchargePerEnum.ContractPricing, (SurchargePerEnum)999);
 			Assert.Equal(-6, (int)QuoteClassificationTypeEnum.Recent);
 		}
 
